@@ -19,6 +19,8 @@ using RootMotion.Dynamics;
 
 public partial class AI2medkitPlugin : BaseUnityPlugin
 {
+    public static string BasePath;
+
     /// <summary>
     /// Resolves the plugin folder once, before any instance exists, so asset loading can use the
     /// directory holding this assembly.

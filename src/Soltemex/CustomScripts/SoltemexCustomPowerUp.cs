@@ -6,6 +6,11 @@ namespace Soltemex.CustomScripts
 {
     public partial class SoltemexCustomPowerUp : MonoBehaviour
     {
+        public FVRPhysicalObject PenObject;
+        public FlintlockPaperCartridge TargetFlintlockPaperCartridge;
+        public AudioEvent AudEvent_DIng;
+        public PowerupType PowerupType;
+        private bool isAlreadyInHeadRange;
 
         public SoltemexCustomPowerUp()
         {
