@@ -13,8 +13,8 @@ namespace UnityEngine
     public class Transform { public Vector3 position; }
     public class Component : Object
     {
-        public Transform transform = new Transform();
-        public GameObject gameObject = new GameObject();
+        public Transform transform = new();
+        public GameObject gameObject = new();
         public void SendMessage(string methodName) => this.GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
     }
     public class MonoBehaviour : Component { }
@@ -40,7 +40,7 @@ namespace OtherLoader
 {
     public class OtherLoader
     {
-        public static List<string> Bundles = new List<string>();
+        public static List<string> Bundles = new();
         public static void RegisterDirectLoad(string folderPath, string guid, string dependancies, string loadFirst, string loadAny, string loadLast) => Bundles.AddRange(Directory.GetFiles(folderPath, loadAny + "*"));
     }
 }
@@ -58,11 +58,11 @@ namespace FistVR
     public class FlintlockPaperCartridge { public CartridgeState CState; public enum CartridgeState { Unloaded, FullLoad } }
     public class FVRPlayerBody
     {
-        public Component Head = new Component();
+        public Component Head = new();
         public PowerupType? Power;
         public void ActivatePower(PowerupType type, PowerUpIntensity intensity, PowerUpDuration duration, bool isPuke, bool isInverted, float durationOverride) => this.Power = type;
     }
     public class FVRSceneSettings { public void OnPowerupUse(PowerupType type) { } }
-    public static class GM { public static FVRPlayerBody CurrentPlayerBody; public static FVRSceneSettings CurrentSceneSettings = new FVRSceneSettings(); }
+    public static class GM { public static FVRPlayerBody CurrentPlayerBody; public static FVRSceneSettings CurrentSceneSettings = new(); }
     public static class SM { public static void PlayCoreSound(FVRPooledAudioType type, AudioEvent audioEvent, Vector3 position) { } }
 }

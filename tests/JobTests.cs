@@ -15,6 +15,7 @@ public class JobTests
     [Theory]
     [InlineData("-0.1 load 0.07 -0.1", null)]
     [InlineData("-0.1 load 0.1 -0.1", PowerupType.Health)]
+    [InlineData("load drop -0.1", PowerupType.Health)]
     public void MedkitPowersUpOnlyWhenLoadedAndRearmed(string frames, PowerupType? expected)
     {
         Game.Main(frames.Split(' '));

@@ -46,8 +46,11 @@ namespace Soltemex.CustomScripts
             FVRViveHand fvrviveHand = hand;
             // Releases the hand before destroying the object so it isn't left holding a destroyed
             // interactable.
-            this.PenObject.EndInteraction(hand);
-            fvrviveHand.ForceSetInteractable(null);
+            if (hand != null)
+            {
+                this.PenObject.EndInteraction(hand);
+                fvrviveHand.ForceSetInteractable(null);
+            }
             GM.CurrentPlayerBody.ActivatePower(this.PowerupType, PowerUpIntensity.Medium, PowerUpDuration.Full, false, false, -1f);
             UnityEngine.Object.Destroy(base.gameObject);
         }
