@@ -43,13 +43,12 @@ namespace Soltemex.CustomScripts
         {
             SM.PlayCoreSound(FVRPooledAudioType.Generic, this.AudEvent_DIng, base.transform.position);
             GM.CurrentSceneSettings.OnPowerupUse(this.PowerupType);
-            FVRViveHand fvrviveHand = hand;
             // Releases the hand before destroying the object so it isn't left holding a destroyed
             // interactable.
             if (hand != null)
             {
                 this.PenObject.EndInteraction(hand);
-                fvrviveHand.ForceSetInteractable(null);
+                hand.ForceSetInteractable(null);
             }
             GM.CurrentPlayerBody.ActivatePower(this.PowerupType, PowerUpIntensity.Medium, PowerUpDuration.Full, false, false, -1f);
             UnityEngine.Object.Destroy(base.gameObject);
