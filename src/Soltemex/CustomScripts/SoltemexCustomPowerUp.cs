@@ -19,14 +19,14 @@ namespace Soltemex.CustomScripts
         private void Update()
         {
             // Distance is measured to a point 0.1 units below the head, roughly the mouth.
-            float num = Vector3.Distance(base.transform.position, GM.CurrentPlayerBody.Head.transform.position + Vector3.up * -0.1f);
+            float distanceToMouth = Vector3.Distance(base.transform.position, GM.CurrentPlayerBody.Head.transform.position + Vector3.up * -0.1f);
             // Leaving beyond 0.19 re-arms the trigger; the gap above 0.15 stops jitter at the edge
             // from firing twice.
-            if (num >= 0.19f)
+            if (distanceToMouth >= 0.19f)
             {
                 this.isAlreadyInHeadRange = false;
             }
-            if (num >= 0.15f)
+            if (distanceToMouth >= 0.15f)
             {
                 return;
             }
